@@ -1,0 +1,10 @@
+using UnityEngine;
+using my_galvetia;
+
+/// <summary>
+/// Editable subclass of make_scr_generate.
+/// </summary>
+public class make_scr : make_scr_generate {
+  public make_scr( string parent_name, Uni_group parent = null ) : base(parent_name, parent)  {
+  }
+}
