@@ -46,7 +46,7 @@ public class main_scene_zone : Uni_group {
     this.count_for_gen = this.count_cards;
     for (int a = 0; a < this.count_for_gen; a++) {
       this.array_of_items.Add(new start_game("start_game" + a, this));
-      this.array_of_items[a].v = 1;
+      this.array_of_items[a].visible = 1;
       // Each card is moved under the zone's inner object, so it scrolls and clips with the
       // viewport.
       this.array_of_items[a]._group.transform.SetParent(this._zona._the_zona.transform);
