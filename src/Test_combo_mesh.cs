@@ -31,15 +31,14 @@ public class Test_combo_mesh : MonoBehaviour {
         m.vertices = verticles;
         int [] tri = new int[96];
         for (int j = 0; j < 16; j++){
-           // Cell j maps to base = j%4 + j/4*4 with row stride 4, while the vertex grid uses
-           // stride 5, so for j >= 4 the cells shift against the grid.
-           tri[j*6] = j%4 + j/4*4;
-           tri[1+j*6] = 1 + j%4 + j/4*4;
-           tri[2+j*6] = 6 + j%4 + j/4*4;
+           // Cell j starts at vertex j%4 + j/4*5, as the grid has 5 vertices per column.
+           tri[j*6] = j%4 + j/4*5;
+           tri[1+j*6] = 1 + j%4 + j/4*5;
+           tri[2+j*6] = 6 + j%4 + j/4*5;
            
-           tri[3+j*6] = j%4 + j/4*4;
-           tri[4+j*6] = 6 + j%4 + j/4*4;
-           tri[5+j*6] = 5 + j%4 + j/4*4;
+           tri[3+j*6] = j%4 + j/4*5;
+           tri[4+j*6] = 6 + j%4 + j/4*5;
+           tri[5+j*6] = 5 + j%4 + j/4*5;
         }
         m.triangles = tri;
         Vector3[] normals = new Vector3[25];

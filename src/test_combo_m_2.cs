@@ -35,10 +35,9 @@ public class Test_combo_m_2 : MonoBehaviour {
            tri[5+j*6] = 2 + j*4;
         }
         m.triangles = tri;
-        // Sized for 1000 entries while the mesh has 4000 vertices, so assignment may be rejected
-        // for the length mismatch.
-        Vector3[] normals = new Vector3[1000];
-        for (int j = 0; j < 1000; j++){
+        // One normal for each of the 4000 vertices.
+        Vector3[] normals = new Vector3[4000];
+        for (int j = 0; j < 4000; j++){
            normals[j] = -Vector3.forward;
         }
         m.normals = normals;
