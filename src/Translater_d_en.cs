@@ -46,7 +46,5 @@ Translater.all_texts_d["5"]= "5";
 Translater.all_texts_d["Производимый предмет"]= "Производимый предмет";
 Translater.all_texts_d["Ползунок-таймер"]= "Ползунок-таймер";
 Translater.all_texts_d["Управление"]= "Управление";
-// Setting the same key again only overwrites it, so the repeat causes no error.
-Translater.all_texts_d["Проверка"]= "Проверка";
 }
 }
