@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
   public class Object {
-    public string name;
+    public virtual string name { get; set; }
     public override string ToString() { return name + " (" + GetType().FullName + ")"; }
   }
 
@@ -43,6 +43,7 @@ namespace UnityEngine {
 
   public class Component : Object {
     public GameObject gameObject { get; internal set; }
+    public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
     public Transform transform { get { return gameObject.transform; } }
     public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
   }
