@@ -8,7 +8,7 @@ using UnityEngine;
 /// backdrop.
 /// </summary>
 public class Uni_image {
-  public GameObject _image;
+  GameObject _image;
   int width;
   int height;
   TextMesh text_mesh;

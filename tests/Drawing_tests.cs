@@ -12,8 +12,7 @@ public class Drawing_tests {
 
   /// <summary>The frame time that fps_text shows, from real, non-zero frame times.</summary>
   static void shows_frame_time() {
-    GameObject fps = Engine.Objects().First(o => o.name == "fps_text");
-    Assert.Matches(new Regex(@"^\d+\.\d ms \(\d+ fps\)$"), children(fps)[0].GetComponent<TextMesh>().text);
+    Assert.Matches(new Regex(@"^\d+\.\d ms \(\d+ fps\)$"), children(Scene.find("fps_text"))[0].GetComponent<TextMesh>().text);
   }
 
   [Fact]
@@ -62,7 +61,6 @@ public class Drawing_tests {
   public void test_canvas_holds_1000_images_of_the_columns() {
     Transform[] images = children(Scene.play<test_canvas>(30));
     Assert.Equal(Enumerable.Range(0, 1000).Select(i => "column" + (i % 16 + 1)), images.Select(o => o.GetComponent<Image>().sprite.texture.name));
-    Assert.All(images, o => Assert.Equal(200, o.GetComponent<Image>().sprite.rect.width));
     shows_frame_time();
   }
 

@@ -16,6 +16,11 @@ static class Scene {
     return o;
   }
 
+  /// <summary>The active object of that name.</summary>
+  public static GameObject find( string name ) {
+    return Engine.Objects().First(o => o.name == name);
+  }
+
   /// <summary>The texts that show.</summary>
   public static List<string> texts() {
     return Engine.Objects().Select(o => o.GetComponent<TextMesh>()).Where(t => t != null).Select(t => t.text).ToList();

@@ -44,9 +44,9 @@ public class Screen_tests {
   [Fact]
   public void backgrounds_take_alpha_times_the_colour_alpha() {
     start();
-    connect_to_server_status s = new connect_to_server_status("status");
-    Assert.Equal(0x66 / 255f, s.object_nomer800x480._image.GetComponent<SpriteRenderer>().color.a, 5);
-    Assert.Equal(0, s.connect_status._image.GetComponent<SpriteRenderer>().color.a);
+    new connect_to_server_status("status");
+    Assert.Equal(0x66 / 255f, Scene.find("object_nomer800x480").GetComponent<SpriteRenderer>().color.a, 5);
+    Assert.Equal(0, Scene.find("connect_status").GetComponent<SpriteRenderer>().color.a);
     Assert.Contains("Подключение: ", Scene.texts());
   }
 
@@ -87,7 +87,7 @@ public class Screen_tests {
     Assert.Equal(new[] { "Идет загрузка. Пожалуйста немного подождите", "Начать" }, Scene.texts());
     Assert.Equal(new[] { "big_brown_place", "but_25_big" }, Scene.pictures());
     // The loading text is inset by its padding.
-    Transform text = card.loading_block._image.transform.Cast<Transform>().Single();
+    Transform text = Scene.find("loading_block").transform.Cast<Transform>().Single();
     Assert.Equal((10f, 10f), (text.localPosition.x, text.localPosition.y));
   }
 

@@ -7,7 +7,7 @@ public class Shop_tests {
 
   static bool on_top( Uni_group screen ) {
     Transform t = screen._group.transform;
-    return t.GetSiblingIndex() == t.parent.childCount - 1;
+    return t.parent.Cast<Transform>().Last() == t;
   }
 
   [Fact]

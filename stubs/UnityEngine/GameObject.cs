@@ -90,8 +90,6 @@ namespace UnityEngine {
         localPosition = world;
       }
     }
-    public int childCount { get { return children.Count; } }
-    public int GetSiblingIndex() { return siblings().IndexOf(this); }
     /// <summary>An index past the end puts it last.</summary>
     public void SetSiblingIndex(int index) {
       List<Transform> s = siblings();

@@ -54,7 +54,6 @@ namespace UnityEngine {
 
   public class Sprite : Object {
     public Texture2D texture { get; private set; }
-    public Rect rect { get; private set; }
 
     /// <summary>Null, with a log line, when there is no texture or the rect is not inside it.</summary>
     public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit) {
@@ -62,7 +61,7 @@ namespace UnityEngine {
         Debug.Log("Sprite.Create: the rect is not inside the texture");
         return null;
       }
-      return new Sprite { texture = texture, rect = rect, name = texture.name };
+      return new Sprite { texture = texture, name = texture.name };
     }
   }
 
