@@ -45,6 +45,7 @@ public class main_scene_generate : Uni_group {
     object_nomer100x100__11 = new Uni_image(100 , 100 , "#FFFFFFFF" , "#FF000000" , 1f , "object_nomer100x100__11" , this , null , 0) ;
     object_nomer100x100__11.make_text( Translater.all_texts_d["Поход"]  , 14 , "#000000FF" , 1 , 1 , 0f , 0 , 0 , string.Empty);
     object_nomer100x100__11.set_position( 750 , 5);
+    object_nomer100x100__11.make_button( () => f_object_nomer100x100__11_click() );
 
     object_nomer155x46 = new Uni_image(155 , 46 , "#FFFFFFFF" , "#FF000000" , 1f , "object_nomer155x46" , this , Imgs.names["people_and_technology_button"] , 0) ;
     object_nomer155x46.make_text( Translater.all_texts_d["Управление магазином"]  , 13 , "#000000FF" , 1 , 1 , 0f , 0 , 0 , string.Empty);
@@ -81,11 +82,18 @@ public class main_scene_generate : Uni_group {
   }
 
   /// <summary>
-  /// Opens the dungeon screen, even though the button text is about managing the shop.
+  /// Opens the dungeon screen from the campaign button.
   /// </summary>
-  public virtual void f_object_nomer155x46_click() {
+  public virtual void f_object_nomer100x100__11_click() {
     s_dungeon_scr.visible = 1 ;
     s_dungeon_scr.make_order( 9999 ) ;
+
+  }
+
+  /// <summary>
+  /// Does nothing by default; a subclass overrides it to open shop management.
+  /// </summary>
+  public virtual void f_object_nomer155x46_click() {
 
   }
 

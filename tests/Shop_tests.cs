@@ -36,9 +36,11 @@ public class Shop_tests {
   }
 
   [Fact]
-  public void shop_management_opens_the_dungeon_over_the_shop() {
+  public void campaign_opens_the_dungeon_over_the_shop_and_shop_management_does_not() {
     Scene.play<Main_script>();
     Engine.Click(400, 20);
+    Assert.Equal(0, main_scene_generate.s_dungeon_scr.visible);
+    Engine.Click(780, 20);
     Assert.Equal(1, main_scene_generate.s_dungeon_scr.visible);
     Assert.True(on_top(main_scene_generate.s_dungeon_scr));
     Assert.Equal(new[] { "Информация", "кнопки\n", "карта", "Старт", "Подключиться к серверу" }, Scene.texts().Skip(blocks.Length));
